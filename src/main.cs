@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class CameraControl : MonoBehaviour
 {
+	public GameObject Target;
 
 	/// <summary>
 	/// Runs after every Update has moved objects, so the aim uses this frame's final target
@@ -15,6 +16,10 @@ public partial class CameraControl : MonoBehaviour
 
 public partial class Charactermovement : MonoBehaviour
 {
+	public float speed, jumpSpeed, gravity;
+	Vector3 moveDirection;
+	Animator anim;
+	bool run, runBack, turnRight, turnLeft;
 	
 	void Start ()
 	{
