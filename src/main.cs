@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class CameraControl : MonoBehaviour
+public class CameraControl : MonoBehaviour
 {
 	public GameObject Target;
 
@@ -14,7 +14,7 @@ public partial class CameraControl : MonoBehaviour
 	}
 }
 
-public partial class Charactermovement : MonoBehaviour
+public class Charactermovement : MonoBehaviour
 {
 	public float speed, jumpSpeed, gravity;
 	Vector3 moveDirection;
